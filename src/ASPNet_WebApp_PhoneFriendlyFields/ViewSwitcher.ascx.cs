@@ -1,0 +1,35 @@
+using Microsoft.AspNet.FriendlyUrls.Resolvers;
+using System;
+using System.Web;
+using System.Web.UI;
+
+namespace WebApplication1
+{
+    public class ViewSwitcher : System.Web.UI.UserControl
+    {
+        protected string CurrentView { get; private set; }
+        protected string AlternateView { get; private set; }
+        protected string SwitchUrl { get; private set; }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            bool isMobileView = WebFormsFriendlyUrlResolver.IsMobileView(new HttpContextWrapper(Context));
+            CurrentView = isMobileView ? "Mobile" : "Desktop";
+            AlternateView = isMobileView ? "Desktop" : "Mobile";
+
+            string switchPath = "AspNet.FriendlyUrls.SwitchView";
+            bool viewSwitcherExists = System.Web.Routing.RouteTable.Routes[switchPath] != null;
+
+            // Without a route for switching views the View Switcher is not rendered
+            if (!viewSwitcherExists)
+            {
+                Visible = false;
+                return;
+            }
+
+            string switchUrl = GetRouteUrl(switchPath, new { view = AlternateView, PreservedQueryString = true });
+            switchUrl += "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl);
+            SwitchUrl = switchUrl;
+        }
+    }
+}
