@@ -1,0 +1,2 @@
+<%@ Control Inherits="WebApplication1.ViewSwitcher" %>
+<%: CurrentView %> view | <a href="<%: SwitchUrl %>">Switch to <%: AlternateView %></a>
