@@ -18,18 +18,16 @@ namespace WebApplication1
             AlternateView = isMobileView ? "Desktop" : "Mobile";
 
             string switchPath = "AspNet.FriendlyUrls.SwitchView";
-            bool viewSwitcherExists = System.Web.Routing.RouteTable.Routes[switchPath] != null;
 
             // Without a route for switching views the View Switcher is not rendered
-            if (!viewSwitcherExists)
+            if (System.Web.Routing.RouteTable.Routes[switchPath] == null)
             {
                 Visible = false;
                 return;
             }
 
-            string switchUrl = GetRouteUrl(switchPath, new { view = AlternateView, PreservedQueryString = true });
-            switchUrl += "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl);
-            SwitchUrl = switchUrl;
+            SwitchUrl = GetRouteUrl(switchPath, new { view = AlternateView, PreservedQueryString = true })
+                + "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl);
         }
     }
 }
