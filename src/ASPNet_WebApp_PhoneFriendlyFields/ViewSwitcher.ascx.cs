@@ -17,16 +17,16 @@ namespace WebApplication1
             CurrentView = isMobileView ? "Mobile" : "Desktop";
             AlternateView = isMobileView ? "Desktop" : "Mobile";
 
-            string switchPath = "AspNet.FriendlyUrls.SwitchView";
+            string switchViewRouteName = "AspNet.FriendlyUrls.SwitchView";
 
             // Without a route for switching views the View Switcher is not rendered
-            if (System.Web.Routing.RouteTable.Routes[switchPath] == null)
+            if (System.Web.Routing.RouteTable.Routes[switchViewRouteName] == null)
             {
                 Visible = false;
                 return;
             }
 
-            SwitchUrl = GetRouteUrl(switchPath, new { view = AlternateView, PreservedQueryString = true })
+            SwitchUrl = GetRouteUrl(switchViewRouteName, new { view = AlternateView, PreservedQueryString = true })
                 + "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl);
         }
     }
